@@ -31,7 +31,7 @@ namespace Hash_3GP_Converter
             MP4to3gp = "-y -i \"{0}\" -acodec amr_nb -ab 64 -ac 1 -ar 8000 -vcodec h263 -s qcif -r 10 \"{1}\"";
             WMVto3Gp = "-y -i \"{0}\" -acodec amr_nb -ab 64 -ac 1 -ar 8000 -vcodec h263 -s qcif -r 10 \"{1}\"";
             Mpegto3gp = "-y -i \"{0}\" -acodec amr_nb -ab 64 -ac 1 -ar 8000 -vcodec h263 -s qcif -r 10 \"{1}\"";
-            gptoavi = "-y -i \"{0}\" -vcodec msmpeg4v2 -acodec mp3 -sameq -ab 128 \"{1}\"";
+            gptoavi = "-y -i \"{0}\" -vcodec msmpeg4v2 -acodec mp3 -qscale 0 -ab 128 \"{1}\"";
             GpToFlv = "-y -i \"{0}\" -s 360*240 -deinterlace -ab 64 -r 15 -ar 22050 -ac 1 \"{1}\"";
             GptoMp4 = "-y -i \"{0}\" -ar 22050 \"{1}\"";
             GptoWMV = "-y -i \"{0}\" -vcodec wmv1 -acodec adpcm_ima_wav \"{1}\"";
