@@ -1,0 +1,98 @@
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Hash_3GP_Converter.Tests
+{
+    public class ConvertTests
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        // One second of test picture and tone, made by the ffmpeg.exe that the build put beside the program.
+        string Video(string name, string codecs)
+        {
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, name);
+            ProcessStartInfo p = new ProcessStartInfo(Path.Combine(Application.StartupPath, "ffmpeg.exe"),
+                "-loglevel error -y -f lavfi -i testsrc=duration=1:size=176x144:rate=10 -f lavfi -i sine=duration=1 " + codecs + " \"" + path + "\"");
+            p.UseShellExecute = false;
+            using (Process ffmpeg = Process.Start(p))
+                ffmpeg.WaitForExit();
+            Assert.True(File.Exists(path));
+            return path;
+        }
+
+        static string Head(string path, int count)
+        {
+            return Encoding.ASCII.GetString(File.ReadAllBytes(path), 0, count);
+        }
+
+        [Fact]
+        public void From3gp_ToAvi_AsStartRunsIt()
+        {
+            string[] sources = { Video("a.3gp", "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1"), Video("b.3gp", "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1") };
+            using (Dialogs dialogs = new Dialogs())
+            using (Form1 form = new Form1())
+            {
+                ListView view = Dialogs.Field<ListView>(form, "mainlistView");
+                foreach (string s in sources)
+                    Dialogs.Call(form, "addfile", s);
+                Dialogs.Field<ToolStripComboBox>(form, "typetoolStripComboBox").SelectedIndex = 0;
+
+                Dialogs.Call(form, "starttoolStripButton_Click", null, null);
+                Thread t1 = Dialogs.Field<Thread>(form, "t1");
+                while (!t1.Join(50))
+                    Application.DoEvents();
+
+                Assert.Equal(new[] { "Conversion Of All Files Completed." }, dialogs.Messages);
+                foreach (ListViewItem row in view.Items)
+                {
+                    Assert.Equal(row.SubItems[1].Text.Replace(".3gp", ".avi"), row.SubItems[2].Text);
+                    Assert.Equal("Completed", row.SubItems[3].Text);
+                    string head = Head(row.SubItems[2].Text, 12);
+                    Assert.Equal("RIFF", head.Substring(0, 4));
+                    Assert.Equal("AVI ", head.Substring(8, 4));
+                }
+            }
+        }
+
+        [Fact]
+        public void Prepare_WithNoFormatPicked_AsksForOne_AndConvertsNothing()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (Form1 form = new Form1())
+            {
+                Dialogs.Call(form, "addfile", Path.Combine(dir, "a.3gp"));
+
+                Assert.Equal("", Dialogs.Call(form, "prepare"));
+                Assert.Equal(new[] { "First Select Files and the Format for Conversion." }, dialogs.Messages);
+                Assert.Equal("", Dialogs.Field<ListView>(form, "mainlistView").Items[0].SubItems[3].Text);
+            }
+        }
+
+        [Fact]
+        public void ToFlv_To3gp_WithAmrSound()
+        {
+            string source = Video("a.flv", "");
+            using (Form1 form = new Form1())
+            {
+                ListView view = Dialogs.Field<ListView>(form, "listView1");
+                Dialogs.Call(form, "addflvfile", source);
+
+                Dialogs.Call(form, "prepareflv", 0);
+                Assert.Equal("Preparing", view.Items[0].SubItems[3].Text);
+                Dialogs.Call(form, "startflvconvert", view.Items[0].SubItems[1].Text, view.Items[0].SubItems[2].Text, 0);
+
+                string target = Path.Combine(dir, "a.3gp");
+                Assert.Equal(target, view.Items[0].SubItems[2].Text);
+                Assert.Equal("Completed", view.Items[0].SubItems[3].Text);
+                Assert.Equal("ftyp3gp", Head(target, 11).Substring(4));
+                Assert.Contains("samr", Encoding.ASCII.GetString(File.ReadAllBytes(target)));
+            }
+        }
+    }
+}
