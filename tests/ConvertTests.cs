@@ -94,5 +94,41 @@ namespace Hash_3GP_Converter.Tests
                 Assert.Contains("samr", Encoding.ASCII.GetString(File.ReadAllBytes(target)));
             }
         }
+
+        [Theory]
+        [InlineData("mainlistView", "addfile", "starttoolStripButton", "stoptoolStripButton", "t1", "endless.3gp", "Error")]
+        [InlineData("listView1", "addflvfile", "startflvtoolStripButton", "stopflvtoolStripButton", "t2", "endless.flv", "Error.")]
+        public void Stop_AnsweredYes_AbortsTheConversion(string list, string addfile, string start, string stop, string thread, string name, string error)
+        {
+            // ffmpeg waits on a named pipe that nobody writes, until the test lets it go
+            Directory.CreateDirectory(dir);
+            string source = Path.Combine(dir, name);
+            Process.Start("mkfifo", "\"" + source + "\"").WaitForExit();
+            try
+            {
+                using (new Dialogs(f => { f.DialogResult = DialogResult.Yes; return true; }))
+                using (Form1 form = new Form1())
+                {
+                    ListView view = Dialogs.Field<ListView>(form, list);
+                    Dialogs.Field<ToolStripComboBox>(form, "typetoolStripComboBox").SelectedIndex = 1;
+                    Dialogs.Call(form, addfile, source);
+                    Dialogs.Call(form, start + "_Click", null, null);
+                    Thread t = Dialogs.Field<Thread>(form, thread);
+                    for (int wait = 0; wait < 100 && !view.Items[0].SubItems[3].Text.StartsWith("Converting"); wait++)
+                        Thread.Sleep(50);
+
+                    Dialogs.Call(form, stop + "_Click", null, null);
+
+                    Assert.True(t.Join(5000));
+                    Assert.Equal(error, view.Items[0].SubItems[3].Text);
+                    Assert.True(Dialogs.Field<ToolStripButton>(form, start).Enabled);
+                    Assert.False(Dialogs.Field<ToolStripButton>(form, stop).Enabled);
+                }
+            }
+            finally
+            {
+                new Thread(() => File.OpenWrite(source).Dispose()) { IsBackground = true }.Start();
+            }
+        }
     }
 }

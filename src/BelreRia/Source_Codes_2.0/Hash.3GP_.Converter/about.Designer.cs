@@ -65,7 +65,7 @@ namespace Hash_3GP_Converter
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "about";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "About Hash 3gp Converter";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -78,7 +78,7 @@ namespace Hash_3GP_Converter
             this.exitbutton.Name = "exitbutton";
             this.exitbutton.Size = new System.Drawing.Size(100, 25);
             this.exitbutton.TabIndex = 5;
-            this.exitbutton.Text = "Exit";
+            this.exitbutton.Text = "Close";
             this.exitbutton.UseVisualStyleBackColor = true;
             // 
             // regsiter
