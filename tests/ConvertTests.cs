@@ -34,7 +34,7 @@ namespace Hash_3GP_Converter.Tests
         [Fact]
         public void From3gp_ToAvi_AsStartRunsIt()
         {
-            string[] sources = { Video("a.3gp", "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1"), Video("b.3gp", "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1") };
+            string[] sources = new[] { "a.3gp", "b.3gp" }.Select(n => Video(n, "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1")).ToArray();
             using (Dialogs dialogs = new Dialogs())
             using (Form1 form = new Form1())
             {

@@ -27,7 +27,7 @@ namespace Hash_3GP_Converter.Tests
                 Dialogs.Call(form, addfolder, dir);
 
                 ListView view = Dialogs.Field<ListView>(form, list);
-                Assert.Equal(new[] { "1", "2", "3", "4", "5" }.Take(view.Items.Count), view.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(Enumerable.Range(1, view.Items.Count).Select(n => n.ToString()), view.Items.Cast<ListViewItem>().Select(i => i.Text));
                 Assert.Equal(taken.Split(' ').Select(n => Path.Combine(dir, n)).OrderBy(p => p),
                     view.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(p => p));
             }
