@@ -31,10 +31,18 @@ namespace Hash_3GP_Converter.Tests
             return Encoding.ASCII.GetString(File.ReadAllBytes(path), 0, count);
         }
 
+        static void Run(Form1 form, string start, string thread)
+        {
+            Dialogs.Call(form, start + "_Click", null, null);
+            Thread t = Dialogs.Field<Thread>(form, thread);
+            while (!t.Join(50))
+                Application.DoEvents();
+        }
+
         [Fact]
         public void From3gp_ToAvi_AsStartRunsIt()
         {
-            string[] sources = new[] { "a.3gp", "b.3gp" }.Select(n => Video(n, "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1")).ToArray();
+            string[] sources = new[] { "a.3gp", "B.3GP" }.Select(n => Video(n, "-vcodec h263 -acodec amr_nb -ar 8000 -ac 1")).ToArray();
             using (Dialogs dialogs = new Dialogs())
             using (Form1 form = new Form1())
             {
@@ -43,15 +51,12 @@ namespace Hash_3GP_Converter.Tests
                     Dialogs.Call(form, "addfile", s);
                 Dialogs.Field<ToolStripComboBox>(form, "typetoolStripComboBox").SelectedIndex = 0;
 
-                Dialogs.Call(form, "starttoolStripButton_Click", null, null);
-                Thread t1 = Dialogs.Field<Thread>(form, "t1");
-                while (!t1.Join(50))
-                    Application.DoEvents();
+                Run(form, "starttoolStripButton", "t1");
 
                 Assert.Equal(new[] { "Conversion Of All Files Completed." }, dialogs.Messages);
                 foreach (ListViewItem row in view.Items)
                 {
-                    Assert.Equal(row.SubItems[1].Text.Replace(".3gp", ".avi"), row.SubItems[2].Text);
+                    Assert.Equal(Path.ChangeExtension(row.SubItems[1].Text, ".avi"), row.SubItems[2].Text);
                     Assert.Equal("Completed", row.SubItems[3].Text);
                     string head = Head(row.SubItems[2].Text, 12);
                     Assert.Equal("RIFF", head.Substring(0, 4));
@@ -92,6 +97,52 @@ namespace Hash_3GP_Converter.Tests
                 Assert.Equal("Completed", view.Items[0].SubItems[3].Text);
                 Assert.Equal("ftyp3gp", Head(target, 11).Substring(4));
                 Assert.Contains("samr", Encoding.ASCII.GetString(File.ReadAllBytes(target)));
+            }
+        }
+
+        [Fact]
+        public void To3gp_StartAgain_ConvertsOnlyNewRows_WhateverTheExtensionCase()
+        {
+            string[] sources = new[] { Video("a.flv", ""), Video("B.AVI", "") };
+            string[] targets = sources.Select(s => Path.ChangeExtension(s, ".3gp")).ToArray();
+            using (new Dialogs())
+            using (Form1 form = new Form1())
+            {
+                ListView view = Dialogs.Field<ListView>(form, "listView1");
+                foreach (string s in sources)
+                    Dialogs.Call(form, "addflvfile", s);
+
+                Dialogs.Call(form, "startcon");
+                Assert.Equal(targets, view.Items.Cast<ListViewItem>().Select(row => row.SubItems[2].Text));
+                foreach (string target in targets)
+                {
+                    Assert.True(File.Exists(target));
+                    File.Delete(target);
+                }
+
+                Dialogs.Call(form, "startcon");
+                Assert.False(targets.Any(File.Exists));
+                Assert.All(view.Items.Cast<ListViewItem>(), row => Assert.Equal("Completed", row.SubItems[3].Text));
+            }
+        }
+
+        [Theory]
+        [InlineData("mainlistView", "addfile", "starttoolStripButton", "t1", "bad.3gp", "Error")]
+        [InlineData("listView1", "addflvfile", "startflvtoolStripButton", "t2", "bad.flv", "Error.")]
+        public void FfmpegFails_RowSaysError(string list, string addfile, string start, string thread, string name, string error)
+        {
+            Directory.CreateDirectory(dir);
+            string source = Path.Combine(dir, name);
+            File.WriteAllText(source, "not a video");
+            using (new Dialogs())
+            using (Form1 form = new Form1())
+            {
+                Dialogs.Field<ToolStripComboBox>(form, "typetoolStripComboBox").SelectedIndex = 1;
+                Dialogs.Call(form, addfile, source);
+
+                Run(form, start, thread);
+
+                Assert.Equal(error, Dialogs.Field<ListView>(form, list).Items[0].SubItems[3].Text);
             }
         }
 

@@ -26,9 +26,9 @@ namespace Hash_3GP_Converter.Tests
         }
 
         [Theory]
-        [InlineData("mainlistView", "addfile", "showFilesToolStripMenuItem_Click")]
-        [InlineData("listView1", "addflvfile", "toolStripMenuItem7_Click")]
-        public void ShowFiles_WithNoRowSelected_AsksForOne_AndSelectsTheFirst(string list, string addfile, string showfiles)
+        [InlineData("mainlistView", "addfile", "showFilesToolStripMenuItem_Click", "playFileToolStripMenuItem_Click")]
+        [InlineData("listView1", "addflvfile", "toolStripMenuItem7_Click", "toolStripMenuItem8_Click")]
+        public void ShowFiles_WithNoConvertedRowSelected_AsksForOne_AndPlayFileDoesNothing(string list, string addfile, string showfiles, string playfile)
         {
             using (Dialogs dialogs = new Dialogs())
             using (Form1 form = new Form1())
@@ -38,9 +38,13 @@ namespace Hash_3GP_Converter.Tests
                 Dialogs.Call(form, addfile, "/tmp/a.3gp");
 
                 Dialogs.Call(form, showfiles, null, null);
-
-                Assert.Equal(new[] { "Select a File First" }, dialogs.Messages);
                 Assert.True(view.Items[0].Selected);
+
+                // the selected row is not converted yet: there is no target file to show or play
+                Dialogs.Call(form, showfiles, null, null);
+                Dialogs.Call(form, playfile, null, null);
+
+                Assert.Equal(new[] { "Select a File First", "Select a File First" }, dialogs.Messages);
             }
         }
     }

@@ -158,7 +158,7 @@ namespace Hash_3GP_Converter
                     {
                         if (mainlistView.Items[u].SubItems[3].Text == "")
                         {
-                            mainlistView.Items[u].SubItems[2].Text = (mainlistView.Items[u].SubItems[1].Text).Replace(".3gp", type);
+                            mainlistView.Items[u].SubItems[2].Text = Path.ChangeExtension(mainlistView.Items[u].SubItems[1].Text, type);
                             mainlistView.Items[u].SubItems[3].Text = "Preparing";
                         }
                     }
@@ -327,10 +327,13 @@ namespace Hash_3GP_Converter
                 using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(p))
                 {
                     process.WaitForExit();
+                    if (process.ExitCode != 0)
+                        throw new Exception("ffmpeg could not convert " + source);
                 }
             }
             catch
             {
+                throw;
             }
         }
 
@@ -471,7 +474,8 @@ namespace Hash_3GP_Converter
                 for (int u = 0; u <= listView1.Items.Count - 1; u++)
                 {
                     prepareflv(u);
-                    startflvconvert(listView1.Items[u].SubItems[1].Text, listView1.Items[u].SubItems[2].Text, u);
+                    if (listView1.Items[u].SubItems[3].Text == "Preparing")
+                        startflvconvert(listView1.Items[u].SubItems[1].Text, listView1.Items[u].SubItems[2].Text, u);
                 }
                 addflvtoolStripButton.Enabled = true;
                 addfolderflvtoolStripButton.Enabled = true;
@@ -490,27 +494,27 @@ namespace Hash_3GP_Converter
             {
                 FileInfo f = new FileInfo(listView1.Items[i].SubItems[1].Text);
                 string ext = f.Extension;
-                if (ext == ".avi")
+                if (ext.ToLowerInvariant() == ".avi")
                 {
                     listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = Avito3gp;
                 }
-                else if (ext == ".mp4")
+                else if (ext.ToLowerInvariant() == ".mp4")
                 {
                     listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = MP4to3gp;
                 }
-                else if (ext == ".flv")
+                else if (ext.ToLowerInvariant() == ".flv")
                 {
                     listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = FLVTo3gp;
                 }
-                else if (ext == ".wmv")
+                else if (ext.ToLowerInvariant() == ".wmv")
                 {
                     listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = WMVto3Gp;
                 }
-                else if (ext == ".mpeg")
+                else if (ext.ToLowerInvariant() == ".mpeg")
                 {
                     listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = Mpegto3gp;
@@ -536,6 +540,8 @@ namespace Hash_3GP_Converter
                     listView1.Items[x].SubItems[3].Text = "Converting...";
                     listView1.Items[x].ForeColor = Color.Black;
                     process.WaitForExit();
+                    if (process.ExitCode != 0)
+                        throw new Exception("ffmpeg could not convert " + source);
                 }
                 listView1.Items[x].SubItems[3].Text = "Completed";
             }
@@ -585,7 +591,7 @@ namespace Hash_3GP_Converter
         {
             if (mainlistView.SelectedItems != null)
             {
-                if (mainlistView.SelectedIndices.Count > 0)
+                if (mainlistView.SelectedIndices.Count > 0 && mainlistView.SelectedItems[0].SubItems[2].Text != "")
                 {
                     Process.Start(new FileInfo(mainlistView.SelectedItems[0].SubItems[2].Text).Directory.ToString());
                 }
@@ -602,7 +608,7 @@ namespace Hash_3GP_Converter
         {
             if (mainlistView.SelectedItems != null)
             {
-                if (mainlistView.SelectedIndices.Count > 0)
+                if (mainlistView.SelectedIndices.Count > 0 && File.Exists(mainlistView.SelectedItems[0].SubItems[2].Text))
                 {
                     Process.Start(new FileInfo(mainlistView.SelectedItems[0].SubItems[2].Text).FullName.ToString());
                 }
@@ -684,7 +690,7 @@ namespace Hash_3GP_Converter
         {
             if (listView1.SelectedItems != null)
             {
-                if (listView1.SelectedIndices.Count > 0)
+                if (listView1.SelectedIndices.Count > 0 && listView1.SelectedItems[0].SubItems[2].Text != "")
                 {
                     Process.Start(new FileInfo(listView1.SelectedItems[0].SubItems[2].Text).Directory.ToString());
                 }
@@ -700,7 +706,7 @@ namespace Hash_3GP_Converter
         {
             if (listView1.SelectedItems != null)
             {
-                if (listView1.SelectedIndices.Count > 0)
+                if (listView1.SelectedIndices.Count > 0 && File.Exists(listView1.SelectedItems[0].SubItems[2].Text))
                 {
                     Process.Start(new FileInfo(listView1.SelectedItems[0].SubItems[2].Text).FullName.ToString());
                 }
