@@ -85,7 +85,7 @@ namespace Hash_3GP_Converter.Tests
             string source = Video("a.flv", "");
             using (Form1 form = new Form1())
             {
-                ListView view = Dialogs.Field<ListView>(form, "listView1");
+                ListView view = Dialogs.Field<ListView>(form, "flvlistView");
                 Dialogs.Call(form, "addflvfile", source);
 
                 Dialogs.Call(form, "prepareflv", 0);
@@ -108,7 +108,7 @@ namespace Hash_3GP_Converter.Tests
             using (new Dialogs())
             using (Form1 form = new Form1())
             {
-                ListView view = Dialogs.Field<ListView>(form, "listView1");
+                ListView view = Dialogs.Field<ListView>(form, "flvlistView");
                 foreach (string s in sources)
                     Dialogs.Call(form, "addflvfile", s);
 
@@ -128,7 +128,7 @@ namespace Hash_3GP_Converter.Tests
 
         [Theory]
         [InlineData("mainlistView", "addfile", "starttoolStripButton", "t1", "bad.3gp", "Error")]
-        [InlineData("listView1", "addflvfile", "startflvtoolStripButton", "t2", "bad.flv", "Error.")]
+        [InlineData("flvlistView", "addflvfile", "startflvtoolStripButton", "t2", "bad.flv", "Error.")]
         public void FfmpegFails_RowSaysError(string list, string addfile, string start, string thread, string name, string error)
         {
             Directory.CreateDirectory(dir);
@@ -148,7 +148,7 @@ namespace Hash_3GP_Converter.Tests
 
         [Theory]
         [InlineData("mainlistView", "addfile", "starttoolStripButton", "stoptoolStripButton", "t1", "endless.3gp", "Error")]
-        [InlineData("listView1", "addflvfile", "startflvtoolStripButton", "stopflvtoolStripButton", "t2", "endless.flv", "Error.")]
+        [InlineData("flvlistView", "addflvfile", "startflvtoolStripButton", "stopflvtoolStripButton", "t2", "endless.flv", "Error.")]
         public void Stop_AnsweredYes_AbortsTheConversion(string list, string addfile, string start, string stop, string thread, string name, string error)
         {
             // ffmpeg waits on a named pipe that nobody writes, until the test lets it go

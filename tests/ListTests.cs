@@ -18,7 +18,7 @@ namespace Hash_3GP_Converter.Tests
 
         [Theory]
         [InlineData("mainlistView", "addfolder", "a.3gp b.3gp", "c.avi d.mp4 e.txt")]
-        [InlineData("listView1", "addflvfolder", "a.flv b.avi c.mp4 d.wmv e.mpeg", "f.3gp g.txt h.mpg")]
+        [InlineData("flvlistView", "addflvfolder", "a.flv b.avi c.mp4 d.wmv e.mpeg", "f.3gp g.txt h.mpg")]
         public void AddFolder_ListsTheTabsFormatsOnly_Numbered(string list, string addfolder, string taken, string left)
         {
             string dir = Folder((taken + " " + left).Split(' '));
@@ -35,7 +35,7 @@ namespace Hash_3GP_Converter.Tests
 
         [Theory]
         [InlineData("mainlistView", "addfolder", "removetoolStripButton", "clearlisttoolStripButton", "starttoolStripButton", "a.3gp b.3gp c.3gp")]
-        [InlineData("listView1", "addflvfolder", "remflvtoolStripButton", "clearflvtoolStripButton", "startflvtoolStripButton", "a.flv b.avi c.mpeg")]
+        [InlineData("flvlistView", "addflvfolder", "remflvtoolStripButton", "clearflvtoolStripButton", "startflvtoolStripButton", "a.flv b.avi c.mpeg")]
         public void Remove_TakesTheSelectedRowAndRenumbers_ClearEmptiesTheList(string list, string addfolder, string remove, string clear, string start, string files)
         {
             string dir = Folder(files.Split(' '));

@@ -27,7 +27,7 @@ namespace Hash_3GP_Converter.Tests
 
         [Theory]
         [InlineData("mainlistView", "addfile", "showFilesToolStripMenuItem_Click", "playFileToolStripMenuItem_Click")]
-        [InlineData("listView1", "addflvfile", "toolStripMenuItem7_Click", "toolStripMenuItem8_Click")]
+        [InlineData("flvlistView", "addflvfile", "showFilesToolStripMenuItem1_Click", "playFileToolStripMenuItem1_Click")]
         public void ShowFiles_WithNoConvertedRowSelected_AsksForOne_AndPlayFileDoesNothing(string list, string addfile, string showfiles, string playfile)
         {
             using (Dialogs dialogs = new Dialogs())

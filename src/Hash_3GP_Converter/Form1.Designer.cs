@@ -36,7 +36,7 @@ namespace Hash_3GP_Converter
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.clearlisttoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-            this.showfilestoolStripButton = new System.Windows.Forms.ToolStripDropDownButton();
+            this.optionstoolStripButton = new System.Windows.Forms.ToolStripDropDownButton();
             this.showFilesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.playFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.buyNowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -49,7 +49,7 @@ namespace Hash_3GP_Converter
             this.targetfile = new System.Windows.Forms.ColumnHeader();
             this.result = new System.Windows.Forms.ColumnHeader();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.listView1 = new System.Windows.Forms.ListView();
+            this.flvlistView = new System.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
@@ -67,9 +67,9 @@ namespace Hash_3GP_Converter
             this.toolStripSeparator20 = new System.Windows.Forms.ToolStripSeparator();
             this.clearflvtoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator21 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripDropDownButton2 = new System.Windows.Forms.ToolStripDropDownButton();
-            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsflvtoolStripButton = new System.Windows.Forms.ToolStripDropDownButton();
+            this.showFilesToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.playFileToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.buyNowToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.fileopenFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
@@ -127,7 +127,7 @@ namespace Hash_3GP_Converter
             this.toolStripSeparator5,
             this.clearlisttoolStripButton,
             this.toolStripSeparator7,
-            this.showfilestoolStripButton});
+            this.optionstoolStripButton});
             this.toolStrip1.Location = new System.Drawing.Point(3, 3);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(764, 25);
@@ -250,22 +250,22 @@ namespace Hash_3GP_Converter
             this.toolStripSeparator7.Name = "toolStripSeparator7";
             this.toolStripSeparator7.Size = new System.Drawing.Size(6, 25);
             // 
-            // showfilestoolStripButton
+            // optionstoolStripButton
             // 
-            this.showfilestoolStripButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.showfilestoolStripButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.optionstoolStripButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.optionstoolStripButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.showFilesToolStripMenuItem,
             this.playFileToolStripMenuItem,
             this.buyNowToolStripMenuItem,
             this.trialsLeftToolStripMenuItem,
             this.registerToolStripMenuItem,
             this.aboutToolStripMenuItem});
-            this.showfilestoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.showfilestoolStripButton.Name = "showfilestoolStripButton";
-            this.showfilestoolStripButton.Size = new System.Drawing.Size(77, 22);
-            this.showfilestoolStripButton.Text = "Options";
-            this.showfilestoolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.showfilestoolStripButton.ToolTipText = "Click For Various Options Available";
+            this.optionstoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.optionstoolStripButton.Name = "optionstoolStripButton";
+            this.optionstoolStripButton.Size = new System.Drawing.Size(77, 22);
+            this.optionstoolStripButton.Text = "Options";
+            this.optionstoolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.optionstoolStripButton.ToolTipText = "Click For Various Options Available";
             // 
             // showFilesToolStripMenuItem
             // 
@@ -376,7 +376,7 @@ namespace Hash_3GP_Converter
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.listView1);
+            this.tabPage2.Controls.Add(this.flvlistView);
             this.tabPage2.Controls.Add(this.toolStrip2);
             this.tabPage2.Location = new System.Drawing.Point(4, 27);
             this.tabPage2.Name = "tabPage2";
@@ -386,30 +386,30 @@ namespace Hash_3GP_Converter
             this.tabPage2.Text = "Convert To 3GP Files";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
-            // listView1
+            // flvlistView
             // 
-            this.listView1.BackColor = System.Drawing.Color.FromArgb(253, 237, 230);
-            this.listView1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.listView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.flvlistView.BackColor = System.Drawing.Color.FromArgb(253, 237, 230);
+            this.flvlistView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.flvlistView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader1,
             this.columnHeader2,
             this.columnHeader3,
             this.columnHeader4});
-            this.listView1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.listView1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.listView1.ForeColor = System.Drawing.Color.Blue;
-            this.listView1.FullRowSelect = true;
-            this.listView1.GridLines = true;
-            this.listView1.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
-            this.listView1.Location = new System.Drawing.Point(3, 31);
-            this.listView1.MultiSelect = false;
-            this.listView1.Name = "listView1";
-            this.listView1.ShowItemToolTips = true;
-            this.listView1.Size = new System.Drawing.Size(764, 431);
-            this.listView1.TabIndex = 3;
-            this.listView1.UseCompatibleStateImageBehavior = false;
-            this.listView1.View = System.Windows.Forms.View.Details;
-            this.listView1.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
+            this.flvlistView.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.flvlistView.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.flvlistView.ForeColor = System.Drawing.Color.Blue;
+            this.flvlistView.FullRowSelect = true;
+            this.flvlistView.GridLines = true;
+            this.flvlistView.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.flvlistView.Location = new System.Drawing.Point(3, 31);
+            this.flvlistView.MultiSelect = false;
+            this.flvlistView.Name = "flvlistView";
+            this.flvlistView.ShowItemToolTips = true;
+            this.flvlistView.Size = new System.Drawing.Size(764, 431);
+            this.flvlistView.TabIndex = 3;
+            this.flvlistView.UseCompatibleStateImageBehavior = false;
+            this.flvlistView.View = System.Windows.Forms.View.Details;
+            this.flvlistView.SelectedIndexChanged += new System.EventHandler(this.flvlistView_SelectedIndexChanged);
             // 
             // columnHeader1
             // 
@@ -450,7 +450,7 @@ namespace Hash_3GP_Converter
             this.toolStripSeparator20,
             this.clearflvtoolStripButton,
             this.toolStripSeparator21,
-            this.toolStripDropDownButton2});
+            this.optionsflvtoolStripButton});
             this.toolStrip2.Location = new System.Drawing.Point(3, 3);
             this.toolStrip2.Name = "toolStrip2";
             this.toolStrip2.Size = new System.Drawing.Size(764, 25);
@@ -549,42 +549,42 @@ namespace Hash_3GP_Converter
             this.toolStripSeparator21.Name = "toolStripSeparator21";
             this.toolStripSeparator21.Size = new System.Drawing.Size(6, 25);
             // 
-            // toolStripDropDownButton2
+            // optionsflvtoolStripButton
             // 
-            this.toolStripDropDownButton2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.toolStripDropDownButton2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem7,
-            this.toolStripMenuItem8,
+            this.optionsflvtoolStripButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.optionsflvtoolStripButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.showFilesToolStripMenuItem1,
+            this.playFileToolStripMenuItem1,
             this.buyNowToolStripMenuItem1});
-            this.toolStripDropDownButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripDropDownButton2.Name = "toolStripDropDownButton2";
-            this.toolStripDropDownButton2.Size = new System.Drawing.Size(77, 22);
-            this.toolStripDropDownButton2.Text = "Options";
-            this.toolStripDropDownButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripDropDownButton2.ToolTipText = "Click For Various Options Available";
+            this.optionsflvtoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.optionsflvtoolStripButton.Name = "optionsflvtoolStripButton";
+            this.optionsflvtoolStripButton.Size = new System.Drawing.Size(77, 22);
+            this.optionsflvtoolStripButton.Text = "Options";
+            this.optionsflvtoolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.optionsflvtoolStripButton.ToolTipText = "Click For Various Options Available";
             // 
-            // toolStripMenuItem7
+            // showFilesToolStripMenuItem1
             // 
-            this.toolStripMenuItem7.BackgroundImage = global::Hash_3GP_Converter.Properties.Resources.buttonBackground1;
-            this.toolStripMenuItem7.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O;
-            this.toolStripMenuItem7.Size = new System.Drawing.Size(209, 22);
-            this.toolStripMenuItem7.Text = "Show Files";
-            this.toolStripMenuItem7.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-            this.toolStripMenuItem7.ToolTipText = "Click To Open Folder Containing The Selected File";
-            this.toolStripMenuItem7.Click += new System.EventHandler(this.toolStripMenuItem7_Click);
+            this.showFilesToolStripMenuItem1.BackgroundImage = global::Hash_3GP_Converter.Properties.Resources.buttonBackground1;
+            this.showFilesToolStripMenuItem1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.showFilesToolStripMenuItem1.Name = "showFilesToolStripMenuItem1";
+            this.showFilesToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O;
+            this.showFilesToolStripMenuItem1.Size = new System.Drawing.Size(209, 22);
+            this.showFilesToolStripMenuItem1.Text = "Show Files";
+            this.showFilesToolStripMenuItem1.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
+            this.showFilesToolStripMenuItem1.ToolTipText = "Click To Open Folder Containing The Selected File";
+            this.showFilesToolStripMenuItem1.Click += new System.EventHandler(this.showFilesToolStripMenuItem1_Click);
             // 
-            // toolStripMenuItem8
+            // playFileToolStripMenuItem1
             // 
-            this.toolStripMenuItem8.BackgroundImage = global::Hash_3GP_Converter.Properties.Resources.buttonBackground1;
-            this.toolStripMenuItem8.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
-            this.toolStripMenuItem8.Size = new System.Drawing.Size(209, 22);
-            this.toolStripMenuItem8.Text = "Play File";
-            this.toolStripMenuItem8.ToolTipText = "Click to Open the File in its Default Player";
-            this.toolStripMenuItem8.Click += new System.EventHandler(this.toolStripMenuItem8_Click);
+            this.playFileToolStripMenuItem1.BackgroundImage = global::Hash_3GP_Converter.Properties.Resources.buttonBackground1;
+            this.playFileToolStripMenuItem1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.playFileToolStripMenuItem1.Name = "playFileToolStripMenuItem1";
+            this.playFileToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
+            this.playFileToolStripMenuItem1.Size = new System.Drawing.Size(209, 22);
+            this.playFileToolStripMenuItem1.Text = "Play File";
+            this.playFileToolStripMenuItem1.ToolTipText = "Click to Open the File in its Default Player";
+            this.playFileToolStripMenuItem1.Click += new System.EventHandler(this.playFileToolStripMenuItem1_Click);
             // 
             // buyNowToolStripMenuItem1
             // 
@@ -645,7 +645,7 @@ namespace Hash_3GP_Converter
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripButton clearlisttoolStripButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-        private System.Windows.Forms.ToolStripDropDownButton showfilestoolStripButton;
+        private System.Windows.Forms.ToolStripDropDownButton optionstoolStripButton;
         private System.Windows.Forms.ToolStripMenuItem showFilesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem playFileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem buyNowToolStripMenuItem;
@@ -658,7 +658,7 @@ namespace Hash_3GP_Converter
         private System.Windows.Forms.ColumnHeader targetfile;
         private System.Windows.Forms.ColumnHeader result;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.ListView listView1;
+        private System.Windows.Forms.ListView flvlistView;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ColumnHeader columnHeader3;
@@ -676,9 +676,9 @@ namespace Hash_3GP_Converter
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator20;
         private System.Windows.Forms.ToolStripButton clearflvtoolStripButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator21;
-        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripDropDownButton optionsflvtoolStripButton;
+        private System.Windows.Forms.ToolStripMenuItem showFilesToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem playFileToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem buyNowToolStripMenuItem1;
         private System.Windows.Forms.OpenFileDialog fileopenFileDialog;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;

@@ -366,7 +366,7 @@ namespace Hash_3GP_Converter
                 foreach (string f in fileopenFileDialog.FileNames)
                     addflvfile(f);
             }
-            if (listView1.Items.Count > 0)
+            if (flvlistView.Items.Count > 0)
             {
                 startflvtoolStripButton.Enabled = true;
                 remflvtoolStripButton.Enabled = true;
@@ -384,9 +384,9 @@ namespace Hash_3GP_Converter
             int u;
             items = new string[] { "", "", "" };
             items[0] = name;
-            u = listView1.Items.Count;
+            u = flvlistView.Items.Count;
             u++;
-            listView1.Items.Add(u.ToString()).SubItems.AddRange(items);
+            flvlistView.Items.Add(u.ToString()).SubItems.AddRange(items);
         }
 
         private void addfolderflvtoolStripButton_Click(object sender, EventArgs e)
@@ -396,7 +396,7 @@ namespace Hash_3GP_Converter
             {
                 addflvfolder(folderBrowserDialog1.SelectedPath);
             }
-            if (listView1.Items.Count > 0)
+            if (flvlistView.Items.Count > 0)
             {
                 startflvtoolStripButton.Enabled = true;
 
@@ -428,13 +428,13 @@ namespace Hash_3GP_Converter
 
         private void remflvtoolStripButton_Click(object sender, EventArgs e)
         {
-            if (listView1.SelectedIndices.Count > 0)
+            if (flvlistView.SelectedIndices.Count > 0)
             {
-                listView1.Items.RemoveAt(listView1.SelectedIndices[0]);
+                flvlistView.Items.RemoveAt(flvlistView.SelectedIndices[0]);
             }
-            resetnumber1();
+            resetflvnumber();
 
-            if (listView1.Items.Count > 0)
+            if (flvlistView.Items.Count > 0)
             {
                 startflvtoolStripButton.Enabled = true;
                 remflvtoolStripButton.Enabled = true;
@@ -446,11 +446,11 @@ namespace Hash_3GP_Converter
             }
         }
 
-        void resetnumber1()
+        void resetflvnumber()
         {
-            for (int u = 0; u < listView1.Items.Count; u++)
+            for (int u = 0; u < flvlistView.Items.Count; u++)
             {
-                listView1.Items[u].Text = (u + 1).ToString();
+                flvlistView.Items[u].Text = (u + 1).ToString();
             }
         }
 
@@ -469,13 +469,13 @@ namespace Hash_3GP_Converter
 
         void startcon()
         {
-            if (listView1.Items.Count > 0)
+            if (flvlistView.Items.Count > 0)
             {
-                for (int u = 0; u <= listView1.Items.Count - 1; u++)
+                for (int u = 0; u <= flvlistView.Items.Count - 1; u++)
                 {
                     prepareflv(u);
-                    if (listView1.Items[u].SubItems[3].Text == "Preparing")
-                        startflvconvert(listView1.Items[u].SubItems[1].Text, listView1.Items[u].SubItems[2].Text, u);
+                    if (flvlistView.Items[u].SubItems[3].Text == "Preparing")
+                        startflvconvert(flvlistView.Items[u].SubItems[1].Text, flvlistView.Items[u].SubItems[2].Text, u);
                 }
                 addflvtoolStripButton.Enabled = true;
                 addfolderflvtoolStripButton.Enabled = true;
@@ -490,36 +490,36 @@ namespace Hash_3GP_Converter
 
         void prepareflv(int i)
         {
-            if (listView1.Items[i].SubItems[3].Text == "")
+            if (flvlistView.Items[i].SubItems[3].Text == "")
             {
-                FileInfo f = new FileInfo(listView1.Items[i].SubItems[1].Text);
+                FileInfo f = new FileInfo(flvlistView.Items[i].SubItems[1].Text);
                 string ext = f.Extension;
                 if (ext.ToLowerInvariant() == ".avi")
                 {
-                    listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
+                    flvlistView.Items[i].SubItems[2].Text = flvlistView.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = Avito3gp;
                 }
                 else if (ext.ToLowerInvariant() == ".mp4")
                 {
-                    listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
+                    flvlistView.Items[i].SubItems[2].Text = flvlistView.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = MP4to3gp;
                 }
                 else if (ext.ToLowerInvariant() == ".flv")
                 {
-                    listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
+                    flvlistView.Items[i].SubItems[2].Text = flvlistView.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = FLVTo3gp;
                 }
                 else if (ext.ToLowerInvariant() == ".wmv")
                 {
-                    listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
+                    flvlistView.Items[i].SubItems[2].Text = flvlistView.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = WMVto3Gp;
                 }
                 else if (ext.ToLowerInvariant() == ".mpeg")
                 {
-                    listView1.Items[i].SubItems[2].Text = listView1.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
+                    flvlistView.Items[i].SubItems[2].Text = flvlistView.Items[i].SubItems[1].Text.Replace(ext, ".3gp");
                     cmd = Mpegto3gp;
                 }
-                listView1.Items[i].SubItems[3].Text = "Preparing";
+                flvlistView.Items[i].SubItems[3].Text = "Preparing";
             }
         }
 
@@ -537,17 +537,17 @@ namespace Hash_3GP_Converter
             {
                 using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(p))
                 {
-                    listView1.Items[x].SubItems[3].Text = "Converting...";
-                    listView1.Items[x].ForeColor = Color.Black;
+                    flvlistView.Items[x].SubItems[3].Text = "Converting...";
+                    flvlistView.Items[x].ForeColor = Color.Black;
                     process.WaitForExit();
                     if (process.ExitCode != 0)
                         throw new Exception("ffmpeg could not convert " + source);
                 }
-                listView1.Items[x].SubItems[3].Text = "Completed";
+                flvlistView.Items[x].SubItems[3].Text = "Completed";
             }
             catch
             {
-                listView1.Items[x].SubItems[3].Text = "Error.";
+                flvlistView.Items[x].SubItems[3].Text = "Error.";
             }
 
         }
@@ -571,8 +571,8 @@ namespace Hash_3GP_Converter
 
         private void clearflvtoolStripButton_Click(object sender, EventArgs e)
         {
-            listView1.Items.Clear();
-            if (listView1.Items.Count > 0)
+            flvlistView.Items.Clear();
+            if (flvlistView.Items.Count > 0)
             {
                 startflvtoolStripButton.Enabled = true;
 
@@ -686,29 +686,29 @@ namespace Hash_3GP_Converter
             ab.ShowDialog();
         }
 
-        private void toolStripMenuItem7_Click(object sender, EventArgs e)
+        private void showFilesToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (listView1.SelectedItems != null)
+            if (flvlistView.SelectedItems != null)
             {
-                if (listView1.SelectedIndices.Count > 0 && listView1.SelectedItems[0].SubItems[2].Text != "")
+                if (flvlistView.SelectedIndices.Count > 0 && flvlistView.SelectedItems[0].SubItems[2].Text != "")
                 {
-                    Process.Start(new FileInfo(listView1.SelectedItems[0].SubItems[2].Text).Directory.ToString());
+                    Process.Start(new FileInfo(flvlistView.SelectedItems[0].SubItems[2].Text).Directory.ToString());
                 }
                 else
                 {
                     MessageBox.Show("Select a File First", "Hash 3gp Converter", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    if (listView1.Items.Count > 0) listView1.Items[0].Selected = true;
+                    if (flvlistView.Items.Count > 0) flvlistView.Items[0].Selected = true;
                 }
             }
         }
 
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void playFileToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (listView1.SelectedItems != null)
+            if (flvlistView.SelectedItems != null)
             {
-                if (listView1.SelectedIndices.Count > 0 && File.Exists(listView1.SelectedItems[0].SubItems[2].Text))
+                if (flvlistView.SelectedIndices.Count > 0 && File.Exists(flvlistView.SelectedItems[0].SubItems[2].Text))
                 {
-                    Process.Start(new FileInfo(listView1.SelectedItems[0].SubItems[2].Text).FullName.ToString());
+                    Process.Start(new FileInfo(flvlistView.SelectedItems[0].SubItems[2].Text).FullName.ToString());
                 }
             }
         }
@@ -718,7 +718,7 @@ namespace Hash_3GP_Converter
             System.Diagnostics.Process.Start("https://www.paypal.com/cgi-bin/webscr?cmd=_s-xclick&hosted_button_id=YOUR_BUTTON_ID");
         }
 
-        private void listView1_SelectedIndexChanged(object sender, EventArgs e)
+        private void flvlistView_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
