@@ -24,7 +24,7 @@ namespace Hash_3GP_Converter
             ffmpeg = "ffmpeg.exe";
             directory = "";
             cmd = "";
-            toolPath = Application.StartupPath.ToString();
+            toolPath = Application.StartupPath;
             Control.CheckForIllegalCrossThreadCalls = false;
             FLVTo3gp = "-y -i \"{0}\" -acodec amr_nb -ab 64 -ac 1 -ar 8000 -vcodec h263 -s qcif -r 10 \"{1}\"";
             Avito3gp = "-y -i \"{0}\" -acodec amr_nb -ab 64 -ac 1 -ar 8000 -vcodec h263 -s qcif -r 10 \"{1}\"";
@@ -83,7 +83,7 @@ namespace Hash_3GP_Converter
                 {
                     if (files.Extension == ".3gp")
                     {
-                        addfile(files.FullName.ToString());
+                        addfile(files.FullName);
                     }
                 }
             }
@@ -317,23 +317,15 @@ namespace Hash_3GP_Converter
             }
             directory = Path.GetDirectoryName(target);
             cmd = string.Format(cmd, source, target);
-            string currentPath = Application.StartupPath.ToString();
-            ProcessStartInfo p = new ProcessStartInfo(currentPath + "\\" + ffmpeg, cmd);
+            ProcessStartInfo p = new ProcessStartInfo(toolPath + "\\" + ffmpeg, cmd);
             p.UseShellExecute = false;
             p.CreateNoWindow = true;
             p.WorkingDirectory = directory;
-            try
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(p))
             {
-                using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(p))
-                {
-                    process.WaitForExit();
-                    if (process.ExitCode != 0)
-                        throw new Exception("ffmpeg could not convert " + source);
-                }
-            }
-            catch
-            {
-                throw;
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                    throw new Exception("ffmpeg could not convert " + source);
             }
         }
 
@@ -420,7 +412,7 @@ namespace Hash_3GP_Converter
 
                     if ((files.Extension == ".avi") || (files.Extension == ".mp4") || (files.Extension == ".flv") || (files.Extension == ".wmv") || (files.Extension == ".mpeg"))
                     {
-                        addflvfile(files.FullName.ToString());
+                        addflvfile(files.FullName);
                     }
                 }
             }
@@ -481,7 +473,7 @@ namespace Hash_3GP_Converter
                 addfolderflvtoolStripButton.Enabled = true;
                 remflvtoolStripButton.Enabled = true;
                 clearflvtoolStripButton.Enabled = true;
-                stopflvtoolStripButton.Enabled = false; ;
+                stopflvtoolStripButton.Enabled = false;
                 startflvtoolStripButton.Enabled = true;
 
                 MessageBox.Show("Conversion of Files Completed", "Hash 3gp Converter ", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -528,8 +520,7 @@ namespace Hash_3GP_Converter
         {
             directory = Path.GetDirectoryName(target);
             cmd = string.Format(cmd, source, target);
-            string currentPath = Application.StartupPath.ToString();
-            ProcessStartInfo p = new ProcessStartInfo(currentPath + "\\" + ffmpeg, cmd);
+            ProcessStartInfo p = new ProcessStartInfo(toolPath + "\\" + ffmpeg, cmd);
             p.UseShellExecute = false;
             p.CreateNoWindow = true;
             p.WorkingDirectory = directory;
@@ -565,7 +556,7 @@ namespace Hash_3GP_Converter
             addfolderflvtoolStripButton.Enabled = true;
             remflvtoolStripButton.Enabled = true;
             clearflvtoolStripButton.Enabled = true;
-            stopflvtoolStripButton.Enabled = false; ;
+            stopflvtoolStripButton.Enabled = false;
             startflvtoolStripButton.Enabled = true;
         }
 
@@ -610,7 +601,7 @@ namespace Hash_3GP_Converter
             {
                 if (mainlistView.SelectedIndices.Count > 0 && File.Exists(mainlistView.SelectedItems[0].SubItems[2].Text))
                 {
-                    Process.Start(new FileInfo(mainlistView.SelectedItems[0].SubItems[2].Text).FullName.ToString());
+                    Process.Start(new FileInfo(mainlistView.SelectedItems[0].SubItems[2].Text).FullName);
                 }
             }
         }
@@ -708,7 +699,7 @@ namespace Hash_3GP_Converter
             {
                 if (flvlistView.SelectedIndices.Count > 0 && File.Exists(flvlistView.SelectedItems[0].SubItems[2].Text))
                 {
-                    Process.Start(new FileInfo(flvlistView.SelectedItems[0].SubItems[2].Text).FullName.ToString());
+                    Process.Start(new FileInfo(flvlistView.SelectedItems[0].SubItems[2].Text).FullName);
                 }
             }
         }
