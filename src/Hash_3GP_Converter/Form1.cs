@@ -37,7 +37,7 @@ namespace Hash_3GP_Converter
             GptoWMV = "-y -i \"{0}\" -vcodec wmv1 -acodec adpcm_ima_wav \"{1}\"";
         }
 
-        #region To3gp
+        #region From3gp
 
         private void addfilestoolStripButton_Click(object sender, EventArgs e)
         {
@@ -344,9 +344,9 @@ namespace Hash_3GP_Converter
             t1.Start();
         }
 
-        #endregion To3gp
+        #endregion From3gp
 
-        #region To_FLV
+        #region To3gp
 
         private void addflvtoolStripButton_Click(object sender, EventArgs e)
         {
@@ -576,7 +576,7 @@ namespace Hash_3GP_Converter
             }
         }
 
-        #endregion To_FLV
+        #endregion To3gp
 
         private void showFilesToolStripMenuItem_Click(object sender, EventArgs e)
         {
