@@ -121,7 +121,7 @@ namespace Hash_3GP_Converter.Tests
                 }
 
                 Dialogs.Call(form, "startcon");
-                Assert.False(targets.Any(File.Exists));
+                Assert.DoesNotContain(targets, File.Exists);
                 Assert.All(view.Items.Cast<ListViewItem>(), row => Assert.Equal("Completed", row.SubItems[3].Text));
             }
         }
